@@ -5,7 +5,7 @@ public class TT : MonoBehaviour
 
     public float speed = 0.4f;
     public GameObject Camera;
-    int mapsize;
+    public int mapsize;
     private float limitex;
     private float limitey;
     /// <summary>
